@@ -25,9 +25,9 @@ namespace ProgrammingAssignment2
                 Deck deck = new Deck();
 
                 //add cards to user's hands
-                player1Cards.Add(deck.TakeTopCard());
                 // Cards go out round-robin, one per player per pass, so 8 cards are taken before
                 // the extra two.
+                player1Cards.Add(deck.TakeTopCard());
                 player2Cards.Add(deck.TakeTopCard());
                 player3Cards.Add(deck.TakeTopCard());
                 player4Cards.Add(deck.TakeTopCard());
